@@ -1,0 +1,69 @@
+using ELRENO.Properties;
+using MetroSet_UI.Forms;
+using System;
+using System.Windows.Forms;
+
+namespace ELRENO
+{
+    public partial class FrmPass : MetroSetForm
+    {
+
+        public static string str;
+        public FrmPass()
+        {
+            InitializeComponent();
+        }
+        private void MetBtnOK_Click(object sender, EventArgs e)
+        {
+            // Plain string equality, so case and spaces must match the stored password exactly.
+            string pss = Settings.Default.settingPass;
+            if (MetTextBoxPass.Text == pss)
+            {
+                Hide();
+                FrmSettings f = new FrmSettings();
+                f.ShowDialog();
+            }
+            else
+                MessageBox.Show(null, "رمز عبور صحیح نمی باشد","خطا", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+        }
+        private void MetBtnCancel_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
+
+        private void FrmPass_Load(object sender, EventArgs e)
+        {
+
+        }
+
+        private void MetTextBoxPass_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            // Enter with blank or whitespace-only text is ignored. Otherwise it runs the same
+            // check as BtnOk.
+            if(e.KeyChar== '\r' && MetTextBoxPass.Text.Trim()!="")
+              Button2_Click(sender, e);
+        }
+
+        /// <summary>
+        /// This is wired to BtnOk and repeats MetBtnOK_Click, so keep the two in step.
+        /// </summary>
+        private void Button2_Click(object sender, EventArgs e)
+        {
+            string pss = Settings.Default.settingPass;
+            if (MetTextBoxPass.Text == pss)
+            {
+                // The form is hidden, not closed, while the settings dialog is shown modally.
+                Hide();
+                FrmSettings f = new FrmSettings();
+                f.ShowDialog();
+            }
+            else
+                MessageBox.Show(null, "رمز عبور صحیح نمی باشد", "خطا", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+        }
+
+        private void BtnClose_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+    }
+}
