@@ -714,6 +714,7 @@ namespace ELRENO
         private void ServerLogToolStripMenuItem_Click(object sender, EventArgs e)
         {
             frmLog.Opacity = 100;
+            frmLog.Show();
         }
 
 

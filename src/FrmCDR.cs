@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 using MySql.Data.MySqlClient;
+using ELRENO.Properties;
 using System.Drawing;
 using PersianDate;
 
@@ -131,6 +132,7 @@ namespace ELRENO
         }
 		private void TabControlCdrIncome_Enter(object sender, EventArgs e)
 		{
+			InCallsTabPage_Enter(sender, e);
 		}
         // This Event is called when the Tab page is selected.
         private void AllCallsTabPage_Enter(object sender, EventArgs e)
@@ -148,7 +150,7 @@ namespace ELRENO
                 // Configure connection string Change Database value to the name of yout Datebase
                 // and Uid to your username and Pwd with your password
                 // The Connection string should be constructed to meet your SQL server instance.
-                connString = "SERVER=172.16.0.253;PORT=3306;DATABASE=asteriskcdrdb;UID=vbcdr;PASSWORD=<db-password>;";
+                connString = "SERVER=" + Settings.Default.astHost + ";PORT=3306;DATABASE=asteriskcdrdb;UID=vbcdr;PASSWORD=<db-password>;";
                 // Create new MySql Connection
                 Conn = new MySqlConnection();
                 // Sets new connection string
@@ -226,7 +228,7 @@ namespace ELRENO
                 // Configure connection string Change Database value to the name of yout Datebase
                 // and Uid to your username and Pwd with your password
                 // The Connection string should be constructed to meet your SQL server instance.
-                connString = "SERVER=172.16.0.253;PORT=3306;DATABASE=asteriskcdrdb;UID=vbcdr;PASSWORD=<db-password>;";
+                connString = "SERVER=" + Settings.Default.astHost + ";PORT=3306;DATABASE=asteriskcdrdb;UID=vbcdr;PASSWORD=<db-password>;";
                 // Create new MySql Connection
                 Conn = new MySqlConnection();
                 // Sets new connection string
@@ -288,7 +290,7 @@ namespace ELRENO
                 // Configure connection string Change Database value to the name of yout Datebase
                 // and Uid to your username and Pwd with your password
                 // The Connection string should be constructed to meet your SQL server instance.
-                connString = "SERVER=172.16.0.253;PORT=3306;DATABASE=asteriskcdrdb;UID=vbcdr;PASSWORD=<db-password>;";
+                connString = "SERVER=" + Settings.Default.astHost + ";PORT=3306;DATABASE=asteriskcdrdb;UID=vbcdr;PASSWORD=<db-password>;";
                 // Create new MySql Connection
                 Conn = new MySqlConnection();
                 // Sets new connection string

@@ -4,7 +4,7 @@ using System.Drawing;
 using System.Text;
 using System.Management;
 using System.Windows.Forms;
-using PersianDateTimeSapce;
+using PersianDate;
 using MySql.Data.MySqlClient;
 using System.Data.SqlClient;
 
@@ -146,7 +146,7 @@ namespace ELRENO
 
                 try
                 {
-                    string ConnectionString = "SERVER=" + Properties.Settings.Default.sqlipaddress + ";PORT=" + Properties.Settings.Default.sqlport + ";DATABASE=elreno_local;UID=elreno_local;PASSWORD=<password>;";
+                    string ConnectionString = "SERVER=" + Properties.Settings.Default.sqlipaddress + ";PORT=" + Properties.Settings.Default.sqlport + ";DATABASE=elreno_local;UID=elreno_local;PASSWORD=<db-password>;";
                     // Database errors are swallowed here, so the date checks below still run when
                     // the server cannot be reached.
                     try

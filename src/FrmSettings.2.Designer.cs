@@ -1,4 +1,3 @@
-using MetroSet_UI.Components;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

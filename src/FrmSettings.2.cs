@@ -13,6 +13,7 @@ using AsterNET;
 using AsterNET.Manager;
 using AsterNET.Manager.Event;
 using MySql.Data.MySqlClient;
+using PersianDate;
 using System.Configuration;
 namespace ELRENO
 {
@@ -487,6 +488,25 @@ namespace ELRENO
             FrmEncryptor frm = new FrmEncryptor();
             frm.ShowDialog();
 
+        }
+
+        private void MetroSetButton1_Click_1(object sender, EventArgs e)
+        {
+            this.Close();
+        }
+
+        private void TabGeneral_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        /// <summary>
+        /// The dark / light switch. ShowDebugPopupSw is wired here too; the style follows
+        /// MetSwStyle alone, so that switch leaves it as it is.
+        /// </summary>
+        private void MetSwStyle_SwitchedChanged(object sender)
+        {
+            StyleManager.Style = MetSwStyle.Switched ? MetroSet_UI.Design.Style.Light : MetroSet_UI.Design.Style.Dark;
         }
 
         private void MedBtnClear_Click(object sender, EventArgs e)

@@ -14,7 +14,7 @@ using MetroSet_UI.Forms;
 
 using ELRENO.Properties;
 
-using PersianDateTime;
+using PersianDate;
 
 using AsterNET.Manager;
 using AsterNET.Manager.Event;
@@ -50,7 +50,7 @@ namespace ELRENO
                 Settings.Default.Save();
                 Settings.Default.Upgrade();
                 // Host and port come from saved settings. Database name and user are fixed.
-                connString = "SERVER=" + Settings.Default.sqlipaddress + ";" + "PORT=" + Settings.Default.sqlport + ";" + "DATABASE=elreno_local;UID=elreno_local;PASSWORD=YOUR_DB_PASSWORD;";
+                connString = "SERVER=" + Settings.Default.sqlipaddress + ";" + "PORT=" + Settings.Default.sqlport + ";" + "DATABASE=elreno_local;UID=elreno_local;PASSWORD=<db-password>;";
 
                 try
                 {

@@ -1,8 +1,6 @@
-using ls.textbox;
 using MetroSet_UI.Controls;
 using MetroSet_UI.Design;
 using MetroSet_UI.Enums;
-using MetroSet_UI.Extensions;
 using MetroSet_UI.Forms;
 using Microsoft.VisualBasic;
 using MySql.Data.MySqlClient;

@@ -8,7 +8,8 @@ using System.Net.NetworkInformation;
 using System.Security.AccessControl;
 using System.Text;
 using System.Windows.Forms;
-using PersianDate.Standard;
+using PersianDate;
+using ELRENO.Properties;
 using MySql.Data.MySqlClient;
 using System.Security.Cryptography;
 

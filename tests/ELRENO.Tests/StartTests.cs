@@ -1,0 +1,33 @@
+using System.Linq;
+using ELRENO.Properties;
+using MetroSet_UI.Controls;
+using Xunit;
+
+namespace ELRENO.Tests
+{
+    public class StartTests
+    {
+        [Fact]
+        public void StartShowsSplashAndTrialCheckThenLogsInToTheExchange()
+        {
+            using (var exchange = new Exchange())
+            {
+                Desk.Run(() => { Settings.Default.Reset(); Settings.Default.amiPort = exchange.Port.ToString(); });
+                CCPS ccps = null;
+                FrmCheck check = null;
+                Desk.Post(() => ccps = new CCPS());
+
+                Assert.True(Desk.WaitFor(() => Desk.Open().OfType<FrmLoader>().Any()));
+                Assert.True(Desk.WaitFor(() => (check = Desk.Open().OfType<FrmCheck>().FirstOrDefault()) != null));
+                Assert.True(Desk.WaitFor(() => ccps != null), "the check window closes itself");
+                Assert.Equal("No Licence Included ... Free Trial Actived !", Desk.Get(() => Desk.Field<MetroSetTextBox>(check, "MetTextBoxLicenceID").Text));
+
+                Assert.NotNull(exchange.WaitFor("login elreno: accepted"));
+                Assert.StartsWith("اتصال برقرار شد", Desk.Balloon("اتصال برقرار شد"));
+                Desk.Run(() => ccps.Show());
+                Assert.True(Desk.WaitFor(() => Desk.Field<MetroSetLabel>(ccps, "LblConnectionState").Text == "127.0.0.1 Stablished."));
+                Desk.Close(ccps);
+            }
+        }
+    }
+}
