@@ -213,8 +213,7 @@ namespace ELRENO
                             || e.ConnectedLineName.ToLower() == "cid:" + ELRENO.Properties.Settings.Default.astExt4)
                         {
                             // With outgoing pop-ups turned off, this return ends the whole
-                            // handler, so the incoming balloon below is also skipped for this
-                            // event.
+                            // handler with no balloon at all.
                             if (Properties.Settings.Default.isOutCallPopUpActive == false) return;
                             CallerIdName = e.ConnectedLineName;
                             CallerIdNumber = e.Connectedlinenum;
@@ -251,13 +250,15 @@ namespace ELRENO
                                             NewPath = NewPath.Replace("{callerid-name}", EscapeFieldValue(CallerIdName));
                                             NewPath = NewPath.Replace("{uniqueid}", EscapeFieldValue(UniqueId));
                                             NewPath = NewPath.Replace("{extention}", ELRENO.Properties.Settings.Default.astExten);
-                                            // Process.Start hands the finished string to the
-                                            // shell, which opens it with its default handler.
-                                            System.Diagnostics.Process.Start(NewPath);
+                                            // OpenPage hands the finished string to the shell,
+                                            // which opens it with its default handler.
+                                            OpenPage(NewPath);
                                         }
                                         break;
                                     }
                             }
+                            // An outgoing call is not also shown as an incoming one.
+                            return;
                         }
 
                         // Incoming path. It overwrites the stored caller so a later balloon click
@@ -287,7 +288,7 @@ namespace ELRENO
                                         NewPath = NewPath.Replace("{callerid-name}", EscapeFieldValue(CallerIdName));
                                         NewPath = NewPath.Replace("{uniqueid}", EscapeFieldValue(UniqueId));
                                         NewPath = NewPath.Replace("{extention}", ELRENO.Properties.Settings.Default.astExten);
-                                        System.Diagnostics.Process.Start(NewPath);
+                                        OpenPage(NewPath);
                                     }
                                     break;
                                 }
@@ -311,7 +312,7 @@ namespace ELRENO
                     NewPath = NewPath.Replace("{callerid-name}", EscapeFieldValue(CallerIdName));
                     NewPath = NewPath.Replace("{uniqueid}", EscapeFieldValue(UniqueId));
                     NewPath = NewPath.Replace("{extention}", ELRENO.Properties.Settings.Default.astExten);
-                    System.Diagnostics.Process.Start(NewPath);
+                    OpenPage(NewPath);
                 }
             }
         }
@@ -323,6 +324,18 @@ namespace ELRENO
         private static string EscapeFieldValue(string value)
         {
             return Uri.EscapeDataString(value ?? string.Empty);
+        }
+
+        /// <summary>
+        /// Process.Start hands an address to the shell's opener on Windows. Mono's shell execute
+        /// on Linux gives up before it runs xdg-open, so there the address goes to xdg-open itself.
+        /// </summary>
+        private static void OpenPage(string address)
+        {
+            if (Type.GetType("Mono.Runtime") != null && Environment.OSVersion.Platform == PlatformID.Unix)
+                System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("xdg-open", "\"" + address + "\"") { UseShellExecute = false });
+            else
+                System.Diagnostics.Process.Start(address);
         }
 
         public void DialNumber(string numberToCall)
@@ -454,7 +467,7 @@ namespace ELRENO
             {
                 MainNotify.ShowBalloonTip(7000, "خطای پشتیبانی", "زمان پشتیبانی نرم افزار شما به پایان یافته است.", ToolTipIcon.Error);
                 string url = "http://www.vendor.example/local";
-                System.Diagnostics.Process.Start(url);
+                OpenPage(url);
             }
         }
 
@@ -481,7 +494,7 @@ namespace ELRENO
 
         private void MenuAboutUs_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start("http://vendor.example");
+            OpenPage("http://vendor.example");
 
         }
 

@@ -24,6 +24,7 @@ namespace ELRENO.Tests
         {
             Environment.SetEnvironmentVariable("PATH", Path.Combine(Root, "stubs", "opener") + Path.PathSeparator + Environment.GetEnvironmentVariable("PATH"));
             Environment.SetEnvironmentVariable("OPENER_LOG", OpenerLog);
+            File.Delete(OpenerLog);
             var ready = new ManualResetEvent(false);
             Control made = null;
             var thread = new Thread(() =>
@@ -208,6 +209,12 @@ namespace ELRENO.Tests
                 Thread.Sleep(50);
             } while (watch.ElapsedMilliseconds < milliseconds);
             return null;
+        }
+
+        /// <summary>Drops what the stand-in has logged so far.</summary>
+        public void Forget()
+        {
+            lock (lines) lines.Clear();
         }
 
         public void Dispose()
