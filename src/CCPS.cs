@@ -795,6 +795,9 @@ namespace ELRENO
             if (disposing && (components != null))
             {
                 components.Dispose();
+                // Mono's NotifyIcon does not join its container; left to its finalizer, it stops
+                // the program from ending.
+                MainNotify.Dispose();
             }
             base.Dispose(disposing);
         }

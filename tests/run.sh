@@ -5,13 +5,9 @@ set -e
 root=$(cd "$(dirname "$0")/.." && pwd)
 "$root/stubs/services.sh"
 dotnet build "$root/tests/ELRENO.Tests/ELRENO.Tests.csproj" -v q -nologo
-display=:97
-Xvfb $display -screen 0 1280x1024x24 > /dev/null 2>&1 &
-xvfb=$!
-trap 'kill $xvfb 2> /dev/null' EXIT
-sleep 1
-export DISPLAY=$display MONO_IOMAP=all
-trayer --edge top --align right --widthtype request --height 24 > /dev/null 2>&1 &
-sleep 1
 runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
-mono "$runner" "$root/tests/ELRENO.Tests/bin/Debug/ELRENO.Tests.dll" -noappdomain -parallel none "$@"
+export MONO_IOMAP=all
+xvfb-run -a -s "-screen 0 1280x1024x24" bash -c '
+  trayer --edge top --align right --widthtype request --height 24 > /dev/null 2>&1 &
+  sleep 1
+  mono "$0" "$@" -noappdomain -parallel none' "$runner" "$root/tests/ELRENO.Tests/bin/Debug/ELRENO.Tests.dll" "$@"

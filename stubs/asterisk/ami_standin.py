@@ -56,6 +56,7 @@ def serve(conn, args):
                     reply = respond(fields, Response="Error", Message="Authentication failed")
                 print("login %s: %s" % (fields.get("username"), "accepted" if logged_in else "refused"), flush=True)
             elif action == "logoff":
+                print("logoff %s" % fields.get("actionid"), flush=True)
                 conn.sendall(respond(fields, Response="Goodbye", Message="Thanks for all the fish.").encode())
                 break
             elif not logged_in:

@@ -53,7 +53,7 @@ namespace ELRENO.Tests
 
         public void Dispose()
         {
-            Desk.Close(Form);
+            Desk.Run(() => Form.Dispose());
             Exchange.Dispose();
         }
     }

@@ -10,7 +10,7 @@ using System.Windows.Forms;
 namespace ELRENO.Tests
 {
     /// <summary>
-    /// One STA thread runs a message loop for every window the tests open, as the program's own
+    /// One STA thread runs a message loop (started again after an Application.Exit) for every window the tests open, as the program's own
     /// thread would; the tests act on it and watch its windows (balloons, message boxes) from
     /// outside, so a modal box never blocks a test.
     /// </summary>
@@ -32,7 +32,7 @@ namespace ELRENO.Tests
                 made = new Control();
                 made.CreateControl();
                 ready.Set();
-                Application.Run();
+                while (true) Application.Run();
             }) { IsBackground = true };
             thread.SetApartmentState(ApartmentState.STA);
             thread.Start();
@@ -143,16 +143,6 @@ namespace ELRENO.Tests
         public static void Click(Control control)
         {
             typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { EventArgs.Empty });
-        }
-
-        /// <summary>Closes the tray form; its tray icon is let go at once, not left to a finalizer.</summary>
-        public static void Close(CCPS ccps)
-        {
-            Run(() =>
-            {
-                Field<NotifyIcon>(ccps, "MainNotify").Dispose();
-                ccps.Dispose();
-            });
         }
 
         public static string[] Opened()

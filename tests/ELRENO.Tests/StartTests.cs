@@ -26,7 +26,7 @@ namespace ELRENO.Tests
                 Assert.StartsWith("اتصال برقرار شد", Desk.Balloon("اتصال برقرار شد"));
                 Desk.Run(() => ccps.Show());
                 Assert.True(Desk.WaitFor(() => Desk.Field<MetroSetLabel>(ccps, "LblConnectionState").Text == "127.0.0.1 Stablished."));
-                Desk.Close(ccps);
+                Desk.Run(() => ccps.Dispose());
             }
         }
     }
