@@ -129,6 +129,10 @@ namespace MetroSet_UI.Child
         public StyleManager StyleManager { get; set; }
         public Color BaseColor { get { return BackColor; } set { BackColor = value; } }
 
+        /// <summary>Kept, not drawn: the pages show no images.</summary>
+        public new int ImageIndex { get; set; }
+        public new string ImageKey { get; set; }
+
         public Style Style
         {
             get { return style; }
@@ -221,7 +225,14 @@ namespace MetroSet_UI.Controls
         public StyleManager StyleManager { get; set; }
         public Style Style { get; set; }
         public Color ArrowColor { get; set; }
-        public Color BackgroundColor { get { return BackColor; } set { BackColor = value; } }
+        public Color BackgroundColor { get { return base.BackColor; } set { base.BackColor = value; } }
+
+        /// <summary>A transparent colour leaves the box on its BackgroundColor.</summary>
+        public new Color BackColor
+        {
+            get { return base.BackColor; }
+            set { if (value.A == 255) base.BackColor = value; }
+        }
         public Color BorderColor { get; set; }
         public Color DisabledBackColor { get; set; }
         public Color DisabledBorderColor { get; set; }
