@@ -331,7 +331,7 @@ namespace ELRENO
                 case "IAX2 Channel":
                     MetTextBoxType1.Text = "IAX2";
                     break;
-                case "Custom Channel":
+                case "CustomChannel":
                     MetTextBoxType1.Text = "Type Here";
                     break;
             }
@@ -354,7 +354,7 @@ namespace ELRENO
                 case "IAX2 Channel":
                     MetTextBoxType2.Text = "IAX2";
                     break;
-                case "Custom Channel":
+                case "CustomChannel":
                     MetTextBoxType2.Text = "Type Here";
                     break;
             }
@@ -377,7 +377,7 @@ namespace ELRENO
                 case "IAX2 Channel":
                     MetTextBoxType3.Text = "IAX2";
                     break;
-                case "Custom Channel":
+                case "CustomChannel":
                     MetTextBoxType3.Text = "Type Here";
                     break;
             }
@@ -400,7 +400,7 @@ namespace ELRENO
                 case "IAX2 Channel":
                     MetTextBoxType4.Text = "IAX2";
                     break;
-                case "Custom Channel":
+                case "CustomChannel":
                     MetTextBoxType4.Text = "Type Here";
                     break;
             }
