@@ -500,6 +500,8 @@ namespace ELRENO
 
         private void MenuNewCall_Click(object sender, EventArgs e)
         {
+            // The form starts, and hides after dialling, at opacity 0.
+            this.Opacity = 1;
             this.Show();
         }
 
@@ -721,6 +723,8 @@ namespace ELRENO
 
         private void MainNotify_DoubleClick(object sender, EventArgs e)
         {
+            // The form starts, and hides after dialling, at opacity 0.
+            this.Opacity = 1;
             this.Show();
         }
 

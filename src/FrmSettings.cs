@@ -316,10 +316,10 @@ namespace ELRENO {
             MetTextBoxNumber2.Text = Settings.Default.astExt2;
             MetTextBoxContext2.Text = (Settings.Default.astConx2 == "") ? "from-internal" : Settings.Default.astConx2;
             MetTextBoxType2.Text = (Settings.Default.astType2 == "") ? "--" : Settings.Default.astType2;
-            MetTextBoxNumber3.Text = Settings.Default.astExt2;
+            MetTextBoxNumber3.Text = Settings.Default.astExt3;
             MetTextBoxContext3.Text = (Settings.Default.astConx3 == "") ? "from-internal" : Settings.Default.astConx3;
             MetTextBoxType3.Text = (Settings.Default.astType3 == "") ? "--" : Settings.Default.astType3;
-            MetTextBoxNumber4.Text = Settings.Default.astExt2;
+            MetTextBoxNumber4.Text = Settings.Default.astExt4;
             MetTextBoxContext4.Text = (Settings.Default.astConx4 == "") ? "from-internal" : Settings.Default.astConx4;
             MetTextBoxType4.Text = (Settings.Default.astType4 == "") ? "--" : Settings.Default.astType4;
 

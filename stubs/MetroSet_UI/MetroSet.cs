@@ -95,7 +95,7 @@ namespace MetroSet_UI.Forms
     {
         private Style style = Style.Light;
         public bool AllowResize { get; set; }
-        public bool ShowTitle { get; set; }
+        public bool ShowTitle { get; set; } = true;
         public bool ShowBorder { get; set; }
         public string ThemeAuthor { get; set; }
         public string ThemeName { get; set; }
@@ -107,6 +107,16 @@ namespace MetroSet_UI.Forms
         {
             get { return style; }
             set { style = value; Palette.Paint(this, value); }
+        }
+
+        /// <summary>The form draws its own title, as it has no window frame of its own.</summary>
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            if (!ShowTitle) return;
+            using (var font = new Font(Font.FontFamily, 14F))
+            using (var brush = new SolidBrush(TextColor.IsEmpty ? ForeColor : TextColor))
+                e.Graphics.DrawString(Text, font, brush, 12, 16);
         }
     }
 
@@ -239,6 +249,19 @@ namespace MetroSet_UI.Controls
         public Color DisabledForeColor { get; set; }
         public Color SelectedItemBackColor { get; set; }
         public Color SelectedItemForeColor { get; set; }
+
+        /// <summary>Draws the items the owner-drawn list leaves to the control.</summary>
+        protected override void OnDrawItem(DrawItemEventArgs e)
+        {
+            bool selected = (e.State & DrawItemState.Selected) != 0;
+            using (var back = new SolidBrush(selected ? SelectedItemBackColor : BackgroundColor))
+            using (var fore = new SolidBrush(selected ? SelectedItemForeColor : Palette.Fore(Style)))
+            {
+                e.Graphics.FillRectangle(back, e.Bounds);
+                if (e.Index >= 0) e.Graphics.DrawString(GetItemText(Items[e.Index]), Font, fore, e.Bounds.X + 2, e.Bounds.Y + 2);
+            }
+            base.OnDrawItem(e);
+        }
     }
 
     public class MetroSetSwitch : CheckBox, IStyled

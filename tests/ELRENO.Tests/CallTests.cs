@@ -223,7 +223,7 @@ namespace ELRENO.Tests
             Assert.True(Desk.WaitFor(() => Desk.Open().OfType<FrmSpeedDial>().Any(f => f.Visible)
                 && Desk.Open().OfType<FrmContacts>().Any(f => f.Visible)
                 && Desk.Open().OfType<FrmLog>().Any(f => f.Visible)
-                && tray.Form.Visible));
+                && tray.Form.Visible && tray.Form.Opacity == 1));
             Desk.Run(() => Desk.Open().Where(f => f is FrmSpeedDial || f is FrmContacts || f is FrmLog).ToList().ForEach(f => f.Hide()));
         }
     }
