@@ -13,12 +13,6 @@ namespace ELRENO.Tests
 
         public SettingsWindow()
         {
-            Desk.Run(() => Settings.Default.Reset());
-            Open();
-        }
-
-        public void Open()
-        {
             Desk.Run(() => { Form = new FrmSettings(); Form.Show(); });
         }
 
@@ -114,6 +108,12 @@ namespace ELRENO.Tests
             Assert.StartsWith("Saveing|Your configuration saved", window.Answer("MetBtnSaveExt"));
             Assert.Equal(new[] { "IAX2", "200", "from-desk", "PJSIP", "201" }, Desk.Get(() => new[] {
                 Settings.Default.astPeerType, Settings.Default.astExten, Settings.Default.astExtenContext, Settings.Default.astType2, Settings.Default.astExt2 }));
+
+            Desk.Run(() => { Settings.Default.astExt3 = "300"; Settings.Default.astExt4 = "400"; });
+            var reopened = new SettingsWindow();
+            Assert.Equal(new[] { "201", "300", "400" }, Desk.Get(() => new[] { reopened.Control<MetroSetTextBox>("MetTextBoxNumber2").Text,
+                reopened.Control<MetroSetTextBox>("MetTextBoxNumber3").Text, reopened.Control<MetroSetTextBox>("MetTextBoxNumber4").Text }));
+            reopened.Dispose();
         }
 
         [Fact]

@@ -12,7 +12,7 @@ namespace ELRENO.Tests
         {
             using (var exchange = new Exchange())
             {
-                Desk.Run(() => { Settings.Default.Reset(); Settings.Default.amiPort = exchange.Port.ToString(); });
+                Desk.Run(() => { Settings.Default.Reset(); Settings.Default.amiPort = exchange.Port.ToString(); Settings.Default.showdock = "TRUE"; });
                 CCPS ccps = null;
                 FrmCheck check = null;
                 Desk.Post(() => ccps = new CCPS());
@@ -25,6 +25,8 @@ namespace ELRENO.Tests
                 Assert.NotNull(exchange.WaitFor("login elreno: accepted"));
                 Assert.StartsWith("اتصال برقرار شد", Desk.Balloon("اتصال برقرار شد"));
                 Desk.Run(() => ccps.Show());
+                Assert.True(Desk.WaitFor(() => Desk.Open().OfType<FrmDock>().Any(f => f.Visible)), "the dock opens at start when showdock is TRUE");
+                Desk.Run(() => Desk.Open().OfType<FrmDock>().ToList().ForEach(f => f.Dispose()));
                 Assert.True(Desk.WaitFor(() => Desk.Field<MetroSetLabel>(ccps, "LblConnectionState").Text == "127.0.0.1 Stablished."));
                 Desk.Run(() => ccps.Dispose());
             }
