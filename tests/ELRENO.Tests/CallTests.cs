@@ -193,6 +193,7 @@ namespace ELRENO.Tests
         {
             tray.Line();
             Desk.Run(() => Desk.Field<ToolStripMenuItem>(tray.Form, "MenuReconnect").PerformClick());
+            Assert.NotNull(tray.Exchange.WaitFor("logoff"));
             Assert.NotNull(tray.Exchange.WaitFor("login elreno: accepted"));
             Assert.StartsWith("اتصال برقرار شد", Desk.Balloon("اتصال برقرار شد"));
             Assert.True(Desk.WaitFor(() => Desk.Field<MetroSetRadioButton>(tray.Form, "MetCheckStatus").Checked));
