@@ -25,6 +25,11 @@ namespace ELRENO.Tests
             Environment.SetEnvironmentVariable("PATH", Path.Combine(Root, "stubs", "opener") + Path.PathSeparator + Environment.GetEnvironmentVariable("PATH"));
             Environment.SetEnvironmentVariable("OPENER_LOG", OpenerLog);
             File.Delete(OpenerLog);
+            // Mono's Reset puts back only the values already read: read them before any test resets.
+            foreach (System.Configuration.SettingsProperty property in ELRENO.Properties.Settings.Default.Properties)
+            {
+                object value = ELRENO.Properties.Settings.Default[property.Name];
+            }
             var ready = new ManualResetEvent(false);
             Control made = null;
             var thread = new Thread(() =>

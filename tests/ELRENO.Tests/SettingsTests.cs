@@ -164,7 +164,7 @@ namespace ELRENO.Tests
         [Fact]
         public void LicenceTabShowsTheTrialAndClearAllDataResetsTheSettings()
         {
-            Desk.Run(() => { Settings.Default.astExten = "250"; Settings.Default.licensename = "Kept Co"; });
+            Desk.Run(() => { Settings.Default.astExten = "250"; Settings.Default.licensename = "Kept Co"; Settings.Default.Save(); });
             Assert.StartsWith("Saveing|All setting deleted", window.Answer("MedBtnClear"));
             Assert.Equal("", Desk.Get(() => Settings.Default.astExten));
             Assert.Equal(new[] { "No Licence Included ... Free Trial Actived !", "-- -- -- -- --", "0" }, Desk.Get(() => new[] {
