@@ -94,6 +94,15 @@ namespace MetroSet_UI.Forms
     public class MetroSetForm : Form, IStyled
     {
         private Style style = Style.Light;
+
+        /// <summary>
+        /// The forms laid out on this library's default font record it as 10 x 20 for
+        /// AutoScaleDimensions; Segoe UI 12 measures about that, so they keep their layout.
+        /// </summary>
+        public MetroSetForm()
+        {
+            Font = new Font("Segoe UI", 12F);
+        }
         public bool AllowResize { get; set; }
         public bool ShowTitle { get; set; } = true;
         public bool ShowBorder { get; set; }
