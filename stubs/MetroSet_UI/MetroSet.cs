@@ -15,9 +15,9 @@ namespace MetroSet_UI.Design
 namespace MetroSet_UI.Enums
 {
     public enum CheckState { Unchecked, Checked }
-    public enum DividerStyle { Horizontal, Vertical }
-    public enum EasingType { Linear, CubeOut }
-    public enum TabStyle { Style1, Style2 }
+    public enum DividerStyle { Horizontal }
+    public enum EasingType { CubeOut }
+    public enum TabStyle { Style2 }
 }
 
 namespace MetroSet_UI.Extensions
@@ -363,12 +363,7 @@ namespace MetroSet_UI.Controls
         protected override void OnPaint(PaintEventArgs e)
         {
             using (var pen = new Pen(Color.FromArgb(150, 150, 150), Math.Max(1, Thickness)))
-            {
-                if (Orientation == DividerStyle.Horizontal)
-                    e.Graphics.DrawLine(pen, 0, Height / 2, Width, Height / 2);
-                else
-                    e.Graphics.DrawLine(pen, Width / 2, 0, Width / 2, Height);
-            }
+                e.Graphics.DrawLine(pen, 0, Height / 2, Width, Height / 2);
         }
     }
 
