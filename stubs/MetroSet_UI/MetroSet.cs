@@ -17,7 +17,7 @@ namespace MetroSet_UI.Enums
     public enum CheckState { Unchecked, Checked }
     public enum DividerStyle { Horizontal }
     public enum EasingType { CubeOut }
-    public enum TabStyle { Style2 }
+    public enum TabStyle { Style1, Style2 }
 }
 
 namespace MetroSet_UI.Extensions
