@@ -210,6 +210,7 @@ namespace ELRENO
                     {
                         if (e.ConnectedLineName.ToLower() == "cid:" + ELRENO.Properties.Settings.Default.astExten //If dial from our Lines
                             || e.ConnectedLineName.ToLower() == "cid:" + ELRENO.Properties.Settings.Default.astExt2 // or Extention related to our line Case 2
+                            || e.ConnectedLineName.ToLower() == "cid:" + ELRENO.Properties.Settings.Default.astExt3
                             || e.ConnectedLineName.ToLower() == "cid:" + ELRENO.Properties.Settings.Default.astExt4)
                         {
                             // With outgoing pop-ups turned off, this return ends the whole

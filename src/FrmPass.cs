@@ -22,6 +22,9 @@ namespace ELRENO
                 Hide();
                 FrmSettings f = new FrmSettings();
                 f.ShowDialog();
+                // On .NET hiding a modal form ends its ShowDialog; Mono keeps the hidden form
+                // modal, which leaves every other window disabled, so it is closed here.
+                Close();
             }
             else
                 MessageBox.Show(null, "رمز عبور صحیح نمی باشد","خطا", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
@@ -56,6 +59,9 @@ namespace ELRENO
                 Hide();
                 FrmSettings f = new FrmSettings();
                 f.ShowDialog();
+                // On .NET hiding a modal form ends its ShowDialog; Mono keeps the hidden form
+                // modal, which leaves every other window disabled, so it is closed here.
+                Close();
             }
             else
                 MessageBox.Show(null, "رمز عبور صحیح نمی باشد", "خطا", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);

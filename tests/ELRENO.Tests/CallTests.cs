@@ -168,10 +168,17 @@ namespace ELRENO.Tests
                 Settings.Default.isOutCallPopUpActive = true;
                 Settings.Default.ScreenPopType = "بدون کلیک بر روی بالون";
                 Settings.Default.ScreenPopPathOut = "http://crm.example/out?n={callerid-number}";
+                Settings.Default.astType3 = "SIP";
+                Settings.Default.astExt3 = "203";
             });
             tray.Exchange.Send("Event: Newstate", "Channel: SIP/200-00000003", Ringing, "ConnectedLineNum: 5550122", "ConnectedLineName: cid:200", "Uniqueid: 1.7");
             Assert.Equal("یک تماس خروجی به | 5550122", Desk.Balloon("یک تماس خروجی به"));
             Assert.True(Desk.WaitFor(() => Desk.Opened().Contains("http://crm.example/out?n=5550122")));
+
+            // Line 3 is one of our lines too, so its call is outgoing, not incoming.
+            tray.Exchange.Send("Event: Newstate", "Channel: SIP/203-00000005", Ringing, "ConnectedLineNum: 5550166", "ConnectedLineName: cid:203", "Uniqueid: 1.71");
+            Assert.Equal("یک تماس خروجی به | 5550166", Desk.Balloon(""));
+            Assert.True(Desk.WaitFor(() => Desk.Opened().Contains("http://crm.example/out?n=5550166")));
         }
 
         [Fact]

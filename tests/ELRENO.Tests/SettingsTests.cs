@@ -54,9 +54,10 @@ namespace ELRENO.Tests
         {
             Desk.Run(() => { Settings.Default.settingPass = "s3cret"; Settings.Default.amiPort = "1"; });
             CCPS ccps = null;
-            Desk.Post(() => ccps = new CCPS());
-            Assert.True(Desk.WaitFor(() => ccps != null));
-            Desk.Post(() => Desk.Field<ToolStripMenuItem>(ccps, "MenuSettings").PerformClick());
+            bool ended = false;
+            Desk.Post(() => { ccps = new CCPS(); ccps.Show(); });
+            Assert.True(Desk.WaitFor(() => ccps != null && ccps.Created));
+            Desk.Post(() => { Desk.Field<ToolStripMenuItem>(ccps, "MenuSettings").PerformClick(); ended = true; });
             Assert.True(Desk.WaitFor(() => Desk.Open().OfType<FrmPass>().Any()));
             FrmPass pass = Desk.Get(() => Desk.Open().OfType<FrmPass>().First());
 
@@ -72,6 +73,9 @@ namespace ELRENO.Tests
 
             Desk.Run(() => Desk.Click(Desk.Field<Control>(opened, "metroSetButton1")));
             Assert.True(Desk.WaitFor(() => !opened.Visible));
+            // The password window ends with the settings window and gives the dial pad back.
+            Assert.True(Desk.WaitFor(() => ended));
+            Assert.True(Desk.Get(() => ccps.Enabled));
             Desk.Run(() => { pass.Dispose(); ccps.Dispose(); });
         }
 
