@@ -120,7 +120,7 @@ namespace AsterNET.Manager
                 while (!responses.ContainsKey(id))
                 {
                     TimeSpan left = deadline - DateTime.UtcNow;
-                    if (left <= TimeSpan.Zero || !client.Connected && !responses.ContainsKey(id))
+                    if (left <= TimeSpan.Zero || !client.Connected)
                         throw new TimeoutException("No response to " + packet["Action"] + ".");
                     Monitor.Wait(sync, left);
                 }

@@ -20,14 +20,6 @@ namespace MetroSet_UI.Enums
     public enum TabStyle { Style1, Style2 }
 }
 
-namespace MetroSet_UI.Extensions
-{
-}
-
-namespace MetroSet_UI.Components
-{
-}
-
 namespace MetroSet_UI
 {
     /// <summary>Hands its style to the form it serves and to every control that names it.</summary>

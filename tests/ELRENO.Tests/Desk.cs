@@ -10,9 +10,9 @@ using System.Windows.Forms;
 namespace ELRENO.Tests
 {
     /// <summary>
-    /// One STA thread runs a message loop (started again after an Application.Exit) for every window the tests open, as the program's own
-    /// thread would; the tests act on it and watch its windows (balloons, message boxes) from
-    /// outside, so a modal box never blocks a test.
+    /// One STA thread runs a message loop (started again after an Application.Exit) for every
+    /// window the tests open, as the program's own thread would; the tests act on it and watch its
+    /// windows (balloons, message boxes) from outside, so a modal box never blocks a test.
     /// </summary>
     public static class Desk
     {
