@@ -150,6 +150,10 @@ namespace ELRENO
         /// </summary>
         private void astCon_ConnectionState(object sender, AsterNET.Manager.Event.ConnectionStateEvent e)
         {
+            // A manager connection may raise its events on its own reader thread. Each handler
+            // moves to the form's thread, where the controls and the caller fields live; once
+            // the form's window is gone, there is nothing left to update.
+            if (InvokeRequired) { if (IsHandleCreated) BeginInvoke(new Action(() => astCon_ConnectionState(sender, e))); return; }
 
             LblConnectionState.Text= AstCon.IsConnected() ? AstCon.Hostname + " Stablished." : "connection faild., Try to connect to : " + AstCon.Hostname + "...";
             MetLblStatus.Text= AstCon.IsConnected() ? "line 1 - " + ELRENO.Properties.Settings.Default.astExten + "@" + ELRENO.Properties.Settings.Default.astHost : "Trying to connect as line 1 - " + ELRENO.Properties.Settings.Default.astExten;
@@ -158,6 +162,7 @@ namespace ELRENO
 
         private void astCon_Hangup(object sender, HangupEvent e)
         {
+            if (InvokeRequired) { if (IsHandleCreated) BeginInvoke(new Action(() => astCon_Hangup(sender, e))); return; }
             // Channel names are upper-cased before the prefix test but the settings are not, so
             // astPeerType must be stored in upper case to match. For example, "SIP" with extension
             // "200" matches channel "SIP/200-0000001a".
@@ -185,6 +190,7 @@ namespace ELRENO
         /// </summary>
         private void astCon_NewState(object sender, NewStateEvent e)
         {
+            if (InvokeRequired) { if (IsHandleCreated) BeginInvoke(new Action(() => astCon_NewState(sender, e))); return; }
             // The debug balloon fires for every event, before any filtering.
             if (Properties.Settings.Default.ShowDebugSW == true)
             {
@@ -387,15 +393,15 @@ namespace ELRENO
             catch (Exception ex)
             {
                 // Other failures are shown and then rethrown, so the caller still receives an
-                // exception after the box closes.
-                MessageBox.Show("Error to Call:" + textBoxDial.Text + "\nError Code:\n" + ex);
+                // exception after the box closes. The callers in this form stop there.
+                MessageBox.Show("Error to Call:" + numberToCall + "\nError Code:\n" + ex);
                 throw new Exception("Originate call failed.", ex);
             }
         }
 
         private void button1_Click(object sender, EventArgs e)
         {
-            DialNumber(textBoxDial.Text);
+            try { DialNumber(textBoxDial.Text); } catch { return; }
             // Opacity 0 hides the form while it stays loaded.
             this.ShowInTaskbar = false;  
             this.Opacity = 0;
@@ -408,7 +414,7 @@ namespace ELRENO
             {
                 if (textBoxDial.Text.Trim() != "")
                 {
-                    DialNumber(textBoxDial.Text);
+                    try { DialNumber(textBoxDial.Text); } catch { return; }
                     this.ShowInTaskbar = false;
                     this.Opacity = 0;
                 }
@@ -442,10 +448,10 @@ namespace ELRENO
             }
             // This is one-shot mode: dial the stored destination, clear the flag and quit. If
             // DialNumber throws, the clearing below is skipped and the flag stays set for the next
-            // start.
+            // start, while the program stays in the tray.
             if (Settings.Default.CallFlag == "TRUE")
             {
-                DialNumber(Settings.Default.CallDestination);
+                try { DialNumber(Settings.Default.CallDestination); } catch { return; }
                 
                 Settings.Default.CallFlag = "FALSE";
                 Settings.Default.CallDestination = "";
@@ -662,6 +668,18 @@ namespace ELRENO
             this.textBoxDial.Focus();
         }
 
+        private void MetBtnStar_Click(object sender, EventArgs e)
+        {
+            this.textBoxDial.Text = textBoxDial.Text + "*";
+            this.textBoxDial.Focus();
+        }
+
+        private void MetBtnSharp_Click(object sender, EventArgs e)
+        {
+            this.textBoxDial.Text = textBoxDial.Text + "#";
+            this.textBoxDial.Focus();
+        }
+
         private void MetroDefaultSetButton1_Click(object sender, EventArgs e)
         {
             string CopyLbl = textBoxDial.Text;
@@ -696,7 +714,7 @@ namespace ELRENO
             // The same blank check as the Enter key.
             if (textBoxDial.Text.Trim() != "")
             {
-                DialNumber(textBoxDial.Text);
+                try { DialNumber(textBoxDial.Text); } catch { return; }
                 textBoxDial.Text = "";
                 Hide();
             }
@@ -711,7 +729,7 @@ namespace ELRENO
         {
             if (textBoxDial.Text.Trim() != "")
             {
-                DialNumber(textBoxDial.Text);
+                try { DialNumber(textBoxDial.Text); } catch { return; }
                 textBoxDial.Text = "";
                 this.Visible = false;
             }
@@ -1387,6 +1405,7 @@ namespace ELRENO
             this.MetBtnStar.Text = "*";
             this.MetBtnStar.ThemeAuthor = "Narwin";
             this.MetBtnStar.ThemeName = "MetroDark";
+            this.MetBtnStar.Click += new System.EventHandler(this.MetBtnStar_Click);
             // 
             // MetBtn9
             // 
@@ -1464,6 +1483,7 @@ namespace ELRENO
             this.MetBtnSharp.Text = "#";
             this.MetBtnSharp.ThemeAuthor = "Narwin";
             this.MetBtnSharp.ThemeName = "MetroDark";
+            this.MetBtnSharp.Click += new System.EventHandler(this.MetBtnSharp_Click);
             // 
             // textBoxDial
             // 

@@ -189,7 +189,7 @@ namespace ELRENO
                     // text and the time text both come from this one value.
                     PersianDateTime datetime = new PersianDateTime(MyReader.GetDateTime("calldate"));
                     string persianDate = datetime.ToString(PersianDateTimeFormat.Date);
-                    string time = datetime.ToString("hh:mm:ss");
+                    string time = datetime.ToString("HH:mm:ss");
 
                     row.Cells["ClmnAllDate"].Value = persianDate;
                     row.Cells["ClmnAllTime"].Value = time;
@@ -212,6 +212,11 @@ namespace ELRENO
                 // Only MySqlException is caught. The dialog shows the whole exception text,
                 // including the stack trace.
                 MessageBox.Show("Error:" + ex, "Link To Database");
+            }
+            finally
+            {
+                // Also closes the reader and the connection when the query or a read fails.
+                Conn.Close();
             }
         }
         private void OutCallsTabPage_Enter(object sender, EventArgs e)
@@ -257,7 +262,7 @@ namespace ELRENO
 
                     PersianDateTime datetime = new PersianDateTime(MyReader.GetDateTime("calldate"));
                     string persianDate = datetime.ToString(PersianDateTimeFormat.Date);
-                    string time = datetime.ToString("hh:mm:ss");
+                    string time = datetime.ToString("HH:mm:ss");
 
                     row.Cells["ClmnDate"].Value = persianDate;
                     row.Cells["ClmnTime"].Value = time;
@@ -276,6 +281,11 @@ namespace ELRENO
             catch (MySqlException ex)
             {   // Show message if connection not enstablished.
                 MessageBox.Show("Error:" + ex, "Link To Database");
+            }
+            finally
+            {
+                // Also closes the reader and the connection when the query or a read fails.
+                Conn.Close();
             }
         }
         private void InCallsTabPage_Enter(object sender, EventArgs e)
@@ -319,7 +329,7 @@ namespace ELRENO
 
                     PersianDateTime datetime = new PersianDateTime(MyReader.GetDateTime("calldate"));
                     string persianDate = datetime.ToString(PersianDateTimeFormat.Date);
-                    string time = datetime.ToString("hh:mm:ss");
+                    string time = datetime.ToString("HH:mm:ss");
 
                     row.Cells["ClmnDate2"].Value = persianDate;
                     row.Cells["ClmnTime2"].Value = time;
@@ -338,6 +348,11 @@ namespace ELRENO
             catch (MySqlException ex)
             {   // Show message if connection not enstablished.
                 MessageBox.Show("Error:" + ex, "Link To Database");
+            }
+            finally
+            {
+                // Also closes the reader and the connection when the query or a read fails.
+                Conn.Close();
             }
         }
 

@@ -26,8 +26,11 @@ namespace ELRENO
             // second FrmCheck.
             if(run == "0"){
                 run = "1";
+                // The timer stops too, so no tick closes this form under the modal dialog.
+                timer1.Stop();
                 FrmCheck f = new FrmCheck();
                 f.ShowDialog();               
+                f.Dispose();
             }
             this.Close();
         }

@@ -22,6 +22,7 @@ namespace ELRENO
                 Hide();
                 FrmSettings f = new FrmSettings();
                 f.ShowDialog();
+                f.Dispose();
                 // On .NET hiding a modal form ends its ShowDialog; Mono keeps the hidden form
                 // modal, which leaves every other window disabled, so it is closed here.
                 Close();
@@ -59,6 +60,7 @@ namespace ELRENO
                 Hide();
                 FrmSettings f = new FrmSettings();
                 f.ShowDialog();
+                f.Dispose();
                 // On .NET hiding a modal form ends its ShowDialog; Mono keeps the hidden form
                 // modal, which leaves every other window disabled, so it is closed here.
                 Close();

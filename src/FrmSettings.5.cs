@@ -570,7 +570,7 @@ namespace ELRENO
             MetComboType2.Size = new Size(132, 27);
             MetComboType2.Style = MetroSet_UI.Design.Style.Dark;
             MetComboType2.StyleManager = StyleManager;
-            MetComboType2.TabIndex = 9;
+            MetComboType2.TabIndex = 8;
             MetComboType2.ThemeAuthor = "Narwin";
             MetComboType2.ThemeName = "MetroDark";
             MetComboType2.SelectedIndexChanged += new EventHandler(MetComboType2_SelectedIndexChanged);

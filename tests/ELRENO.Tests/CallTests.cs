@@ -111,6 +111,17 @@ namespace ELRENO.Tests
             Assert.Contains("Invalid channel.", box);
             Assert.True(Desk.WaitFor(() => thrown != null));
             Assert.Equal("Originate call failed.", thrown.Message);
+
+            // From the dial pad the box is the end of it: the window keeps the number to try again.
+            Desk.Run(() => tray.Control<MetroSetTextBox>("textBoxDial").Text = "5550100");
+            bool done = false;
+            thrown = null;
+            Desk.Post(() => { try { Desk.Click(tray.Control<Control>("BtnDial")); done = true; } catch (Exception ex) { thrown = ex; } });
+            Assert.Contains("Error to Call:5550100", Desk.MessageBox());
+            Assert.True(Desk.WaitFor(() => done || thrown != null));
+            Assert.Null(thrown);
+            Assert.Equal("5550100", Desk.Get(() => tray.Control<MetroSetTextBox>("textBoxDial").Text));
+            tray.Click("BtnClear");
         }
 
         [Fact]

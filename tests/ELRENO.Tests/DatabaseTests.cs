@@ -46,7 +46,7 @@ namespace ELRENO.Tests
 
             Desk.Run(() => Desk.Field<TabControl>(cdr, "metroSetTabControl1").SelectedIndex = 2);
             Assert.True(Desk.WaitFor(() => Rows(cdr, "DataGridCDR", "ClmnUID").Length == 1));
-            Assert.Equal(new[] { "1", "1403/09/24", "04:30:00", "5550111", "out.wav" }, Rows(cdr, "DataGridCDR", "ClmnNum", "ClmnDate", "ClmnTime", "ClmnDst", "ClmnRec")[0]);
+            Assert.Equal(new[] { "1", "1403/09/24", "16:30:00", "5550111", "out.wav" }, Rows(cdr, "DataGridCDR", "ClmnNum", "ClmnDate", "ClmnTime", "ClmnDst", "ClmnRec")[0]);
             Desk.Run(() => cdr.Dispose());
         }
 

@@ -1,4 +1,5 @@
 using System.Linq;
+using System.Windows.Forms;
 using ELRENO.Properties;
 using MetroSet_UI.Controls;
 using Xunit;
@@ -28,6 +29,15 @@ namespace ELRENO.Tests
                 Assert.True(Desk.WaitFor(() => Desk.Open().OfType<FrmDock>().Any(f => f.Visible)), "the dock opens at start when showdock is TRUE");
                 Desk.Run(() => Desk.Open().OfType<FrmDock>().ToList().ForEach(f => f.Dispose()));
                 Assert.True(Desk.WaitFor(() => Desk.Field<MetroSetLabel>(ccps, "LblConnectionState").Text == "127.0.0.1 Stablished."));
+
+                // A manager client may raise its events on its own thread, as this call does; with
+                // the cross-thread check that .NET runs under a debugger, the labels still update.
+                Desk.Run(() => Settings.Default.astExten = "201");
+                bool checking = Control.CheckForIllegalCrossThreadCalls;
+                Control.CheckForIllegalCrossThreadCalls = true;
+                try { Desk.Call(ccps, "astCon_ConnectionState", ccps.AstCon, null); }
+                finally { Control.CheckForIllegalCrossThreadCalls = checking; }
+                Assert.True(Desk.WaitFor(() => Desk.Field<MetroSetLabel>(ccps, "MetLblStatus").Text == "line 1 - 201@127.0.0.1"));
                 Desk.Run(() => ccps.Dispose());
             }
         }
