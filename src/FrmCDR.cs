@@ -284,7 +284,6 @@ namespace ELRENO
             }
             finally
             {
-                // Also closes the reader and the connection when the query or a read fails.
                 Conn.Close();
             }
         }
@@ -351,7 +350,6 @@ namespace ELRENO
             }
             finally
             {
-                // Also closes the reader and the connection when the query or a read fails.
                 Conn.Close();
             }
         }
