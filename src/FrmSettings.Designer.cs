@@ -801,11 +801,11 @@ namespace ELRENO
             this.MetTextBoxType1.Style = MetroSet_UI.Design.Style.Dark;
             this.MetTextBoxType1.StyleManager = this.StyleManager;
             this.MetTextBoxType1.TabIndex = 1;
-            this.InitializeComponentPart2();
-            this.InitializeComponentPart3();
-            this.InitializeComponentPart4();
-            this.InitializeComponentPart5();
-            this.InitializeComponentPart6();
+            this.InitializeMonitorLines6To10();
+            this.InitializeMonitorLines1To5();
+            this.InitializeExtAndLoginTabs();
+            this.InitializeCrmAndLicenseTabs();
+            this.InitializeLicenseAndDeviceTabs();
         }
     }
 }

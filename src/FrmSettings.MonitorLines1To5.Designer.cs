@@ -15,7 +15,7 @@ namespace ELRENO
         /// <summary>
         /// Lays out monitor rows one to five; inputs below row two start disabled.
         /// </summary>
-        private void InitializeComponentPart3()
+        private void InitializeMonitorLines1To5()
         {
             metroSetLabel56.Font = new Font("Calibri", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 0);
             metroSetLabel56.Location = new Point(1, 192);

@@ -22,7 +22,7 @@ namespace ELRENO
         /// Only ExtName1 and ExtName2 start enabled; the other name fields and every Asterisk Login
         /// text box start disabled.
         /// </summary>
-        private void InitializeComponentPart4()
+        private void InitializeExtAndLoginTabs()
         {
             ExtName8TextBox.MaxLength = 32767;
             ExtName8TextBox.Multiline = false;

@@ -7,9 +7,9 @@ namespace ELRENO
     {
         /// <summary>
         /// The rest of the CRM tab and the licence tab, laid out as the licence check window lays
-        /// out the same fields. InitializeComponentPart6 finishes MetTextBoxCompany.
+        /// out the same fields. InitializeLicenseAndDeviceTabs finishes MetTextBoxCompany.
         /// </summary>
-        private void InitializeComponentPart5()
+        private void InitializeCrmAndLicenseTabs()
         {
             // 
             // TabCRM (continued)

@@ -8,7 +8,7 @@ namespace ELRENO
 {
     public partial class FrmSettings
     {
-        private void InitializeComponentPart6()
+        private void InitializeLicenseAndDeviceTabs()
         {
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle3 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle4 = new System.Windows.Forms.DataGridViewCellStyle();

@@ -13,7 +13,7 @@ namespace ELRENO
 {
     public partial class FrmSettings : MetroSetForm
     {
-        private void InitializeComponentPart2()
+        private void InitializeMonitorLines6To10()
         {
             MetTextBoxType1.TextAlign = HorizontalAlignment.Center;
             MetTextBoxType1.ThemeAuthor = "Narwin";
