@@ -93,8 +93,8 @@ namespace ELRENO
         private MetroSet_UI.Controls.MetroSetButton metroSetButton1;
         private MetroSet_UI.Controls.MetroDefaultSetButton metroDefaultSetButton3;
         private MetroSet_UI.Controls.MetroDefaultSetButton metroDefaultSetButton4;
-        private MetroSet_UI.Controls.MetroDefaultSetButton metroDefaultSetButton5;
-        private MetroSet_UI.Controls.MetroDefaultSetButton metroDefaultSetButton6;
+        private MetroSet_UI.Controls.MetroDefaultSetButton BtnRedial;
+        private MetroSet_UI.Controls.MetroDefaultSetButton BtnLog;
         private MetroSet_UI.Controls.MetroDefaultSetButton metroDefaultSetButton7;
         private MetroSet_UI.Controls.MetroDefaultSetButton metroDefaultSetButton8;
         private ToolStripMenuItem speedDialPanelToolStripMenuItem;
@@ -535,7 +535,7 @@ namespace ELRENO
             FM.ShowDialog();
         }
 
-        private void Button1_Click_1(object sender, EventArgs e)
+        private void BtnClose_Click(object sender, EventArgs e)
         {
             this.ShowInTaskbar = false;
             this.Hide();
@@ -566,7 +566,7 @@ namespace ELRENO
             this.textBoxDial.Focus();
         }
 
-        private void Label2_Click(object sender, EventArgs e)
+        private void Lbl1_Click(object sender, EventArgs e)
         {
             this.textBoxDial.Text = textBoxDial.Text + "2";
             this.textBoxDial.Focus();
@@ -680,7 +680,7 @@ namespace ELRENO
             this.textBoxDial.Focus();
         }
 
-        private void MetroDefaultSetButton1_Click(object sender, EventArgs e)
+        private void BtnBack_Click(object sender, EventArgs e)
         {
             string CopyLbl = textBoxDial.Text;
             // A single character or an empty box both end up empty, so Substring never gets a
@@ -696,20 +696,20 @@ namespace ELRENO
             textBoxDial.Text = CopyLbl;
         }
 
-        private void MetroDefaultSetButton2_Click(object sender, EventArgs e)
+        private void BtnPaste_Click(object sender, EventArgs e)
         {
             // Paste replaces the whole box instead of inserting at the caret.
             textBoxDial.Text = Clipboard.GetText();
         }
 
-        private void MetroDefaultSetButton3_Click(object sender, EventArgs e)
+        private void BtnClear_Click(object sender, EventArgs e)
         {
             textBoxDial.Text = "";
             textBoxDial.Focus();
         }
 
 
-        private void MetroDefaultSetButton4_Click(object sender, EventArgs e)
+        private void BtnDial_Click(object sender, EventArgs e)
         {
             // The same blank check as the Enter key.
             if (textBoxDial.Text.Trim() != "")
@@ -790,13 +790,13 @@ namespace ELRENO
             this.Hide();
         }
 
-        private void MetroDefaultSetButton5_Click(object sender, EventArgs e)
+        private void BtnRedial_Click(object sender, EventArgs e)
         {
             // Fills the box with the last dialed number and does not place the call.
             textBoxDial.Text = Properties.Settings.Default.Redial;
         }
 
-        private void MetroDefaultSetButton6_Click(object sender, EventArgs e)
+        private void BtnLog_Click(object sender, EventArgs e)
         {
             FrmLog fl = new FrmLog();
             fl.Show();
@@ -884,8 +884,8 @@ namespace ELRENO
             this.metroSetButton1 = new MetroSet_UI.Controls.MetroSetButton();
             this.metroDefaultSetButton3 = new MetroSet_UI.Controls.MetroDefaultSetButton();
             this.metroDefaultSetButton4 = new MetroSet_UI.Controls.MetroDefaultSetButton();
-            this.metroDefaultSetButton5 = new MetroSet_UI.Controls.MetroDefaultSetButton();
-            this.metroDefaultSetButton6 = new MetroSet_UI.Controls.MetroDefaultSetButton();
+            this.BtnRedial = new MetroSet_UI.Controls.MetroDefaultSetButton();
+            this.BtnLog = new MetroSet_UI.Controls.MetroDefaultSetButton();
             this.metroDefaultSetButton7 = new MetroSet_UI.Controls.MetroDefaultSetButton();
             this.metroDefaultSetButton8 = new MetroSet_UI.Controls.MetroDefaultSetButton();
             this.MetSPD2 = new MetroSet_UI.Controls.MetroSetButton();
@@ -1040,7 +1040,7 @@ namespace ELRENO
             this.BtnClose.TabIndex = 1;
             this.BtnClose.Text = "Close";
             this.BtnClose.UseVisualStyleBackColor = true;
-            this.BtnClose.Click += new System.EventHandler(this.Button1_Click_1);
+            this.BtnClose.Click += new System.EventHandler(this.BtnClose_Click);
             // 
             // TimerCheckSupport
             // 
@@ -1197,7 +1197,7 @@ namespace ELRENO
             this.Lbl1.TabIndex = 5;
             this.Lbl1.Text = "A B C";
             this.Lbl1.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Lbl1.Click += new System.EventHandler(this.Label2_Click);
+            this.Lbl1.Click += new System.EventHandler(this.Lbl1_Click);
             // 
             // MetBtn2
             // 
@@ -1538,7 +1538,7 @@ namespace ELRENO
             this.BtnBack.Text = "<";
             this.BtnBack.ThemeAuthor = "Narwin";
             this.BtnBack.ThemeName = "MetroDark";
-            this.BtnBack.Click += new System.EventHandler(this.MetroDefaultSetButton1_Click);
+            this.BtnBack.Click += new System.EventHandler(this.BtnBack_Click);
             // 
             // BtnPaste
             // 
@@ -1564,7 +1564,7 @@ namespace ELRENO
             this.BtnPaste.Text = "Paste";
             this.BtnPaste.ThemeAuthor = "Narwin";
             this.BtnPaste.ThemeName = "MetroDark";
-            this.BtnPaste.Click += new System.EventHandler(this.MetroDefaultSetButton2_Click);
+            this.BtnPaste.Click += new System.EventHandler(this.BtnPaste_Click);
             // 
             // BtnClear
             // 
@@ -1590,7 +1590,7 @@ namespace ELRENO
             this.BtnClear.Text = "Clear";
             this.BtnClear.ThemeAuthor = "Narwin";
             this.BtnClear.ThemeName = "MetroDark";
-            this.BtnClear.Click += new System.EventHandler(this.MetroDefaultSetButton3_Click);
+            this.BtnClear.Click += new System.EventHandler(this.BtnClear_Click);
             // 
             // BtnDial
             // 
@@ -1616,7 +1616,7 @@ namespace ELRENO
             this.BtnDial.Text = "Dial";
             this.BtnDial.ThemeAuthor = "Narwin";
             this.BtnDial.ThemeName = "MetroDark";
-            this.BtnDial.Click += new System.EventHandler(this.MetroDefaultSetButton4_Click);
+            this.BtnDial.Click += new System.EventHandler(this.BtnDial_Click);
             // 
             // BtnDialAccept
             // 
@@ -1835,58 +1835,58 @@ namespace ELRENO
             this.metroDefaultSetButton4.ThemeAuthor = "Narwin";
             this.metroDefaultSetButton4.ThemeName = "MetroDark";
             // 
-            // metroDefaultSetButton5
+            // BtnRedial
             // 
-            this.metroDefaultSetButton5.DisabledBackColor = System.Drawing.Color.FromArgb(80, 80, 80);
-            this.metroDefaultSetButton5.DisabledBorderColor = System.Drawing.Color.FromArgb(109, 109, 109);
-            this.metroDefaultSetButton5.DisabledForeColor = System.Drawing.Color.FromArgb(109, 109, 109);
-            this.metroDefaultSetButton5.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F);
-            this.metroDefaultSetButton5.HoverBorderColor = System.Drawing.Color.FromArgb(170, 170, 170);
-            this.metroDefaultSetButton5.HoverColor = System.Drawing.Color.FromArgb(170, 170, 170);
-            this.metroDefaultSetButton5.HoverTextColor = System.Drawing.Color.White;
-            this.metroDefaultSetButton5.Location = new System.Drawing.Point(184, 444);
-            this.metroDefaultSetButton5.Name = "metroDefaultSetButton5";
-            this.metroDefaultSetButton5.NormalBorderColor = System.Drawing.Color.FromArgb(64, 64, 64);
-            this.metroDefaultSetButton5.NormalColor = System.Drawing.Color.FromArgb(32, 32, 32);
-            this.metroDefaultSetButton5.NormalTextColor = System.Drawing.Color.FromArgb(204, 204, 204);
-            this.metroDefaultSetButton5.PressBorderColor = System.Drawing.Color.FromArgb(240, 240, 240);
-            this.metroDefaultSetButton5.PressColor = System.Drawing.Color.FromArgb(240, 240, 240);
-            this.metroDefaultSetButton5.PressTextColor = System.Drawing.Color.White;
-            this.metroDefaultSetButton5.Size = new System.Drawing.Size(74, 59);
-            this.metroDefaultSetButton5.Style = MetroSet_UI.Design.Style.Dark;
-            this.metroDefaultSetButton5.StyleManager = null;
-            this.metroDefaultSetButton5.TabIndex = 34;
-            this.metroDefaultSetButton5.Text = "REDIAL";
-            this.metroDefaultSetButton5.ThemeAuthor = "Narwin";
-            this.metroDefaultSetButton5.ThemeName = "MetroDark";
-            this.metroDefaultSetButton5.Click += new System.EventHandler(this.MetroDefaultSetButton5_Click);
+            this.BtnRedial.DisabledBackColor = System.Drawing.Color.FromArgb(80, 80, 80);
+            this.BtnRedial.DisabledBorderColor = System.Drawing.Color.FromArgb(109, 109, 109);
+            this.BtnRedial.DisabledForeColor = System.Drawing.Color.FromArgb(109, 109, 109);
+            this.BtnRedial.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F);
+            this.BtnRedial.HoverBorderColor = System.Drawing.Color.FromArgb(170, 170, 170);
+            this.BtnRedial.HoverColor = System.Drawing.Color.FromArgb(170, 170, 170);
+            this.BtnRedial.HoverTextColor = System.Drawing.Color.White;
+            this.BtnRedial.Location = new System.Drawing.Point(184, 444);
+            this.BtnRedial.Name = "BtnRedial";
+            this.BtnRedial.NormalBorderColor = System.Drawing.Color.FromArgb(64, 64, 64);
+            this.BtnRedial.NormalColor = System.Drawing.Color.FromArgb(32, 32, 32);
+            this.BtnRedial.NormalTextColor = System.Drawing.Color.FromArgb(204, 204, 204);
+            this.BtnRedial.PressBorderColor = System.Drawing.Color.FromArgb(240, 240, 240);
+            this.BtnRedial.PressColor = System.Drawing.Color.FromArgb(240, 240, 240);
+            this.BtnRedial.PressTextColor = System.Drawing.Color.White;
+            this.BtnRedial.Size = new System.Drawing.Size(74, 59);
+            this.BtnRedial.Style = MetroSet_UI.Design.Style.Dark;
+            this.BtnRedial.StyleManager = null;
+            this.BtnRedial.TabIndex = 34;
+            this.BtnRedial.Text = "REDIAL";
+            this.BtnRedial.ThemeAuthor = "Narwin";
+            this.BtnRedial.ThemeName = "MetroDark";
+            this.BtnRedial.Click += new System.EventHandler(this.BtnRedial_Click);
             // 
-            // metroDefaultSetButton6
+            // BtnLog
             // 
-            this.metroDefaultSetButton6.DisabledBackColor = System.Drawing.Color.FromArgb(80, 80, 80);
-            this.metroDefaultSetButton6.DisabledBorderColor = System.Drawing.Color.FromArgb(109, 109, 109);
-            this.metroDefaultSetButton6.DisabledForeColor = System.Drawing.Color.FromArgb(109, 109, 109);
-            this.metroDefaultSetButton6.Enabled = false;
-            this.metroDefaultSetButton6.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F);
-            this.metroDefaultSetButton6.HoverBorderColor = System.Drawing.Color.FromArgb(170, 170, 170);
-            this.metroDefaultSetButton6.HoverColor = System.Drawing.Color.FromArgb(170, 170, 170);
-            this.metroDefaultSetButton6.HoverTextColor = System.Drawing.Color.White;
-            this.metroDefaultSetButton6.Location = new System.Drawing.Point(263, 250);
-            this.metroDefaultSetButton6.Name = "metroDefaultSetButton6";
-            this.metroDefaultSetButton6.NormalBorderColor = System.Drawing.Color.FromArgb(64, 64, 64);
-            this.metroDefaultSetButton6.NormalColor = System.Drawing.Color.FromArgb(32, 32, 32);
-            this.metroDefaultSetButton6.NormalTextColor = System.Drawing.Color.FromArgb(204, 204, 204);
-            this.metroDefaultSetButton6.PressBorderColor = System.Drawing.Color.FromArgb(240, 240, 240);
-            this.metroDefaultSetButton6.PressColor = System.Drawing.Color.FromArgb(240, 240, 240);
-            this.metroDefaultSetButton6.PressTextColor = System.Drawing.Color.White;
-            this.metroDefaultSetButton6.Size = new System.Drawing.Size(57, 59);
-            this.metroDefaultSetButton6.Style = MetroSet_UI.Design.Style.Dark;
-            this.metroDefaultSetButton6.StyleManager = null;
-            this.metroDefaultSetButton6.TabIndex = 31;
-            this.metroDefaultSetButton6.Text = "L";
-            this.metroDefaultSetButton6.ThemeAuthor = "Narwin";
-            this.metroDefaultSetButton6.ThemeName = "MetroDark";
-            this.metroDefaultSetButton6.Click += new System.EventHandler(this.MetroDefaultSetButton6_Click);
+            this.BtnLog.DisabledBackColor = System.Drawing.Color.FromArgb(80, 80, 80);
+            this.BtnLog.DisabledBorderColor = System.Drawing.Color.FromArgb(109, 109, 109);
+            this.BtnLog.DisabledForeColor = System.Drawing.Color.FromArgb(109, 109, 109);
+            this.BtnLog.Enabled = false;
+            this.BtnLog.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F);
+            this.BtnLog.HoverBorderColor = System.Drawing.Color.FromArgb(170, 170, 170);
+            this.BtnLog.HoverColor = System.Drawing.Color.FromArgb(170, 170, 170);
+            this.BtnLog.HoverTextColor = System.Drawing.Color.White;
+            this.BtnLog.Location = new System.Drawing.Point(263, 250);
+            this.BtnLog.Name = "BtnLog";
+            this.BtnLog.NormalBorderColor = System.Drawing.Color.FromArgb(64, 64, 64);
+            this.BtnLog.NormalColor = System.Drawing.Color.FromArgb(32, 32, 32);
+            this.BtnLog.NormalTextColor = System.Drawing.Color.FromArgb(204, 204, 204);
+            this.BtnLog.PressBorderColor = System.Drawing.Color.FromArgb(240, 240, 240);
+            this.BtnLog.PressColor = System.Drawing.Color.FromArgb(240, 240, 240);
+            this.BtnLog.PressTextColor = System.Drawing.Color.White;
+            this.BtnLog.Size = new System.Drawing.Size(57, 59);
+            this.BtnLog.Style = MetroSet_UI.Design.Style.Dark;
+            this.BtnLog.StyleManager = null;
+            this.BtnLog.TabIndex = 31;
+            this.BtnLog.Text = "L";
+            this.BtnLog.ThemeAuthor = "Narwin";
+            this.BtnLog.ThemeName = "MetroDark";
+            this.BtnLog.Click += new System.EventHandler(this.BtnLog_Click);
             // 
             // metroDefaultSetButton7
             // 
@@ -1977,14 +1977,14 @@ namespace ELRENO
             this.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
             this.CancelButton = this.BtnClose;
             this.ClientSize = new System.Drawing.Size(410, 528);
-            this.Controls.Add(this.metroDefaultSetButton5);
+            this.Controls.Add(this.BtnRedial);
             this.Controls.Add(this.metroDefaultSetButton4);
             this.Controls.Add(this.metroDefaultSetButton3);
             this.Controls.Add(this.MetSPD2);
             this.Controls.Add(this.metroSetButton1);
             this.Controls.Add(this.metroDefaultSetButton8);
             this.Controls.Add(this.metroDefaultSetButton7);
-            this.Controls.Add(this.metroDefaultSetButton6);
+            this.Controls.Add(this.BtnLog);
             this.Controls.Add(this.ContactButton);
             this.Controls.Add(this.MetBtnClose);
             this.Controls.Add(this.MetSPD);

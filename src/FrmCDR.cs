@@ -60,14 +60,13 @@ namespace ELRENO
 		private DataGridViewTextBoxColumn ClmnRec2;
 		#endregion
 
-		#region Outgoing call
+		#region Missed call
 
 		// Windows Forms DataGridView controls section.
-		private DataGridView dataGridOutgoing;
+		private DataGridView dataGridMissed;
 
 		/// <summary>
-		/// These columns belong to dataGridOutgoing, which sits on the "Missed call" tab; no
-		/// handler in this form fills them.
+		/// No handler in this form fills these columns.
 		/// </summary>
 		private DataGridViewTextBoxColumn ClmnNum3;
 		private DataGridViewTextBoxColumn ClmnUID3;
@@ -106,10 +105,7 @@ namespace ELRENO
 		private MetroSet_UI.Child.MetroSetTabPage AllCallsTabPage;
 		private MetroSet_UI.Child.MetroSetTabPage InCallsTabPage;
 		private MetroSet_UI.Child.MetroSetTabPage OutCallsTabPage;
-		/// <summary>
-		/// This is the "Missed call" tab page.
-		/// </summary>
-		private MetroSet_UI.Child.MetroSetTabPage metroSetTabPage4;
+		private MetroSet_UI.Child.MetroSetTabPage MissedCallsTabPage;
 		private MetroSet_UI.Controls.MetroSetButton MetBtnClose;
 		#endregion
 
@@ -227,8 +223,8 @@ namespace ELRENO
             {
                 // Clear rows from datagridview
                 DataGridCDR.Rows.Clear();
-                // The "Outgoing call" tab hosts DataGridCDR, not dataGridOutgoing, so outgoing
-                // rows land in this grid and use the unsuffixed ClmnNum..ClmnRec names.
+                // The "Outgoing call" tab hosts DataGridCDR, so outgoing rows land in this grid and
+                // use the unsuffixed ClmnNum..ClmnRec names.
                 DataGridCDR.Refresh();
                 // Configure connection string Change Database value to the name of yout Datebase
                 // and Uid to your username and Pwd with your password
@@ -420,7 +416,7 @@ namespace ELRENO
             this.ClmnSChan2 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.ClmnDChan2 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.ClmnRec2 = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.dataGridOutgoing = new System.Windows.Forms.DataGridView();
+            this.dataGridMissed = new System.Windows.Forms.DataGridView();
             this.ClmnNum3 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.ClmnUID3 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.ClmnDate3 = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -436,17 +432,17 @@ namespace ELRENO
             this.AllCallsTabPage = new MetroSet_UI.Child.MetroSetTabPage();
             this.InCallsTabPage = new MetroSet_UI.Child.MetroSetTabPage();
             this.OutCallsTabPage = new MetroSet_UI.Child.MetroSetTabPage();
-            this.metroSetTabPage4 = new MetroSet_UI.Child.MetroSetTabPage();
+            this.MissedCallsTabPage = new MetroSet_UI.Child.MetroSetTabPage();
             this.MetBtnClose = new MetroSet_UI.Controls.MetroSetButton();
             ((System.ComponentModel.ISupportInitialize)(this.DataGridCDR)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.DataGridAll)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.dataGridCdrIncome)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.dataGridOutgoing)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dataGridMissed)).BeginInit();
             this.metroSetTabControl1.SuspendLayout();
             this.AllCallsTabPage.SuspendLayout();
             this.InCallsTabPage.SuspendLayout();
             this.OutCallsTabPage.SuspendLayout();
-            this.metroSetTabPage4.SuspendLayout();
+            this.MissedCallsTabPage.SuspendLayout();
             this.SuspendLayout();
             // 
             // DataGridCDR
@@ -772,11 +768,11 @@ namespace ELRENO
             this.ClmnRec2.Name = "ClmnRec2";
             this.ClmnRec2.Width = 96;
             // 
-            // dataGridOutgoing
+            // dataGridMissed
             // 
-            this.dataGridOutgoing.BackgroundColor = System.Drawing.Color.FromArgb(((int)(((byte)(30)))), ((int)(((byte)(30)))), ((int)(((byte)(30)))));
-            this.dataGridOutgoing.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
-            this.dataGridOutgoing.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.dataGridMissed.BackgroundColor = System.Drawing.Color.FromArgb(((int)(((byte)(30)))), ((int)(((byte)(30)))), ((int)(((byte)(30)))));
+            this.dataGridMissed.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.dataGridMissed.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.ClmnNum3,
             this.ClmnUID3,
             this.ClmnDate3,
@@ -795,17 +791,17 @@ namespace ELRENO
             dataGridViewCellStyle16.SelectionBackColor = System.Drawing.SystemColors.Highlight;
             dataGridViewCellStyle16.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
             dataGridViewCellStyle16.WrapMode = System.Windows.Forms.DataGridViewTriState.False;
-            this.dataGridOutgoing.DefaultCellStyle = dataGridViewCellStyle16;
-            this.dataGridOutgoing.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.dataGridOutgoing.Location = new System.Drawing.Point(0, 0);
-            this.dataGridOutgoing.Name = "dataGridOutgoing";
-            this.dataGridOutgoing.RowHeadersVisible = false;
+            this.dataGridMissed.DefaultCellStyle = dataGridViewCellStyle16;
+            this.dataGridMissed.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.dataGridMissed.Location = new System.Drawing.Point(0, 0);
+            this.dataGridMissed.Name = "dataGridMissed";
+            this.dataGridMissed.RowHeadersVisible = false;
             dataGridViewCellStyle17.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(30)))), ((int)(((byte)(30)))), ((int)(((byte)(30)))));
             dataGridViewCellStyle17.Font = new System.Drawing.Font("Calibri", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.dataGridOutgoing.RowsDefaultCellStyle = dataGridViewCellStyle17;
-            this.dataGridOutgoing.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
-            this.dataGridOutgoing.Size = new System.Drawing.Size(1236, 534);
-            this.dataGridOutgoing.TabIndex = 1;
+            this.dataGridMissed.RowsDefaultCellStyle = dataGridViewCellStyle17;
+            this.dataGridMissed.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            this.dataGridMissed.Size = new System.Drawing.Size(1236, 534);
+            this.dataGridMissed.TabIndex = 1;
             // 
             // ClmnNum3
             // 
@@ -889,7 +885,7 @@ namespace ELRENO
             this.metroSetTabControl1.Controls.Add(this.AllCallsTabPage);
             this.metroSetTabControl1.Controls.Add(this.InCallsTabPage);
             this.metroSetTabControl1.Controls.Add(this.OutCallsTabPage);
-            this.metroSetTabControl1.Controls.Add(this.metroSetTabPage4);
+            this.metroSetTabControl1.Controls.Add(this.MissedCallsTabPage);
             this.metroSetTabControl1.Cursor = System.Windows.Forms.Cursors.Default;
             this.metroSetTabControl1.ItemSize = new System.Drawing.Size(100, 38);
             this.metroSetTabControl1.Location = new System.Drawing.Point(15, 88);
@@ -960,22 +956,22 @@ namespace ELRENO
             this.OutCallsTabPage.ToolTipText = null;
             this.OutCallsTabPage.Enter += new System.EventHandler(this.OutCallsTabPage_Enter);
             // 
-            // metroSetTabPage4
+            // MissedCallsTabPage
             // 
-            this.metroSetTabPage4.BaseColor = System.Drawing.Color.FromArgb(((int)(((byte)(30)))), ((int)(((byte)(30)))), ((int)(((byte)(30)))));
-            this.metroSetTabPage4.Controls.Add(this.dataGridOutgoing);
-            this.metroSetTabPage4.ImageIndex = 0;
-            this.metroSetTabPage4.ImageKey = null;
-            this.metroSetTabPage4.Location = new System.Drawing.Point(4, 42);
-            this.metroSetTabPage4.Name = "metroSetTabPage4";
-            this.metroSetTabPage4.Size = new System.Drawing.Size(1236, 534);
-            this.metroSetTabPage4.Style = MetroSet_UI.Design.Style.Dark;
-            this.metroSetTabPage4.StyleManager = null;
-            this.metroSetTabPage4.TabIndex = 3;
-            this.metroSetTabPage4.Text = "Missed call";
-            this.metroSetTabPage4.ThemeAuthor = "Narwin";
-            this.metroSetTabPage4.ThemeName = "MetroDark";
-            this.metroSetTabPage4.ToolTipText = null;
+            this.MissedCallsTabPage.BaseColor = System.Drawing.Color.FromArgb(((int)(((byte)(30)))), ((int)(((byte)(30)))), ((int)(((byte)(30)))));
+            this.MissedCallsTabPage.Controls.Add(this.dataGridMissed);
+            this.MissedCallsTabPage.ImageIndex = 0;
+            this.MissedCallsTabPage.ImageKey = null;
+            this.MissedCallsTabPage.Location = new System.Drawing.Point(4, 42);
+            this.MissedCallsTabPage.Name = "MissedCallsTabPage";
+            this.MissedCallsTabPage.Size = new System.Drawing.Size(1236, 534);
+            this.MissedCallsTabPage.Style = MetroSet_UI.Design.Style.Dark;
+            this.MissedCallsTabPage.StyleManager = null;
+            this.MissedCallsTabPage.TabIndex = 3;
+            this.MissedCallsTabPage.Text = "Missed call";
+            this.MissedCallsTabPage.ThemeAuthor = "Narwin";
+            this.MissedCallsTabPage.ThemeName = "MetroDark";
+            this.MissedCallsTabPage.ToolTipText = null;
             // 
             // MetBtnClose
             // 
@@ -1022,12 +1018,12 @@ namespace ELRENO
             ((System.ComponentModel.ISupportInitialize)(this.DataGridCDR)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.DataGridAll)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dataGridCdrIncome)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.dataGridOutgoing)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dataGridMissed)).EndInit();
             this.metroSetTabControl1.ResumeLayout(false);
             this.AllCallsTabPage.ResumeLayout(false);
             this.InCallsTabPage.ResumeLayout(false);
             this.OutCallsTabPage.ResumeLayout(false);
-            this.metroSetTabPage4.ResumeLayout(false);
+            this.MissedCallsTabPage.ResumeLayout(false);
             this.ResumeLayout(false);
 
 		}

@@ -122,7 +122,7 @@ namespace ELRENO
             this.BtnOk.TabIndex = 4;
             this.BtnOk.Text = "ok";
             this.BtnOk.UseVisualStyleBackColor = true;
-            this.BtnOk.Click += new System.EventHandler(this.Button2_Click);
+            this.BtnOk.Click += new System.EventHandler(this.BtnOk_Click);
             // 
             // FrmPass
             // 

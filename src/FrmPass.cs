@@ -45,13 +45,13 @@ namespace ELRENO
             // Enter with blank or whitespace-only text is ignored. Otherwise it runs the same
             // check as BtnOk.
             if(e.KeyChar== '\r' && MetTextBoxPass.Text.Trim()!="")
-              Button2_Click(sender, e);
+              BtnOk_Click(sender, e);
         }
 
         /// <summary>
         /// This is wired to BtnOk and repeats MetBtnOK_Click, so keep the two in step.
         /// </summary>
-        private void Button2_Click(object sender, EventArgs e)
+        private void BtnOk_Click(object sender, EventArgs e)
         {
             string pss = Settings.Default.settingPass;
             if (MetTextBoxPass.Text == pss)

@@ -134,7 +134,7 @@ namespace ELRENO
             this.MetTextBoxAmiPass = new MetroSet_UI.Controls.MetroSetTextBox();
             this.metroSetLabel20 = new MetroSet_UI.Controls.MetroSetLabel();
             this.MetTextBoxAmiPort = new MetroSet_UI.Controls.MetroSetTextBox();
-            this.Met = new MetroSet_UI.Controls.MetroSetLabel();
+            this.MetLblAmiUser = new MetroSet_UI.Controls.MetroSetLabel();
             this.MetTextBoxAmiUser = new MetroSet_UI.Controls.MetroSetTextBox();
             this.metroSetLabel18 = new MetroSet_UI.Controls.MetroSetLabel();
             this.MetTextBoxAstIP = new MetroSet_UI.Controls.MetroSetTextBox();
@@ -226,7 +226,7 @@ namespace ELRENO
             // 
             this.Clock.Enabled = true;
             this.Clock.Interval = 1000;
-            this.Clock.Tick += new System.EventHandler(this.Timer1_Tick);
+            this.Clock.Tick += new System.EventHandler(this.Clock_Tick);
             // 
             // metroSetTabControl1
             // 
@@ -661,7 +661,7 @@ namespace ELRENO
             this.MetBtnSaveGeneral.Text = "Save";
             this.MetBtnSaveGeneral.ThemeAuthor = "Narwin";
             this.MetBtnSaveGeneral.ThemeName = "MetroDark";
-            this.MetBtnSaveGeneral.Click += new System.EventHandler(this.MetBtnSave_Click);
+            this.MetBtnSaveGeneral.Click += new System.EventHandler(this.MetBtnSaveGeneral_Click);
             // 
             // TabExt
             // 

@@ -371,7 +371,7 @@ namespace ELRENO
             TabLogin.Controls.Add(MetTextBoxAmiPass);
             TabLogin.Controls.Add(metroSetLabel20);
             TabLogin.Controls.Add(MetTextBoxAmiPort);
-            TabLogin.Controls.Add(Met);
+            TabLogin.Controls.Add(MetLblAmiUser);
             TabLogin.Controls.Add(MetTextBoxAmiUser);
             TabLogin.Controls.Add(metroSetLabel18);
             TabLogin.Controls.Add(MetTextBoxAstIP);
@@ -761,18 +761,18 @@ namespace ELRENO
             MetTextBoxAmiPort.UseSystemPasswordChar = false;
             MetTextBoxAmiPort.WatermarkText = "";
             // 
-            // Met
+            // MetLblAmiUser
             // 
-            Met.Font = new Font("Calibri", 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
-            Met.Location = new Point(17, 161);
-            Met.Name = "Met";
-            Met.Size = new Size(150, 23);
-            Met.Style = Style.Dark;
-            Met.StyleManager = StyleManager;
-            Met.TabIndex = 77;
-            Met.Text = "Asterisk AMI Username";
-            Met.ThemeAuthor = "Narwin";
-            Met.ThemeName = "MetroDark";
+            MetLblAmiUser.Font = new Font("Calibri", 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            MetLblAmiUser.Location = new Point(17, 161);
+            MetLblAmiUser.Name = "MetLblAmiUser";
+            MetLblAmiUser.Size = new Size(150, 23);
+            MetLblAmiUser.Style = Style.Dark;
+            MetLblAmiUser.StyleManager = StyleManager;
+            MetLblAmiUser.TabIndex = 77;
+            MetLblAmiUser.Text = "Asterisk AMI Username";
+            MetLblAmiUser.ThemeAuthor = "Narwin";
+            MetLblAmiUser.ThemeName = "MetroDark";
             // 
             // MetTextBoxAmiUser
             // 

@@ -269,7 +269,7 @@ namespace ELRENO
             }
         }
 
-        private void MetBtnSave_Click(object sender, EventArgs e)
+        private void MetBtnSaveGeneral_Click(object sender, EventArgs e)
         {
             Properties.Settings.Default.ShowDebugSW = ShowDebugPopupSw.Switched;
             if (MetSwShowDock.Switched == false)
@@ -483,7 +483,7 @@ namespace ELRENO
             this.Close();
         }
 
-        private void MetroSetButton1_Click(object sender, EventArgs e)
+        private void MetBtnEncrypt_Click(object sender, EventArgs e)
         {
             FrmEncryptor frm = new FrmEncryptor();
             frm.ShowDialog();

@@ -504,7 +504,7 @@ namespace ELRENO
             this.MetBtnEncrypt.Text = "Encryptor";
             this.MetBtnEncrypt.ThemeAuthor = "Sam Sample";
             this.MetBtnEncrypt.ThemeName = "MetroDark";
-            this.MetBtnEncrypt.Click += new System.EventHandler(this.MetroSetButton1_Click);
+            this.MetBtnEncrypt.Click += new System.EventHandler(this.MetBtnEncrypt_Click);
             // 
             // metroSetLabel26
             // 

@@ -77,7 +77,7 @@ namespace ELRENO {
         private MetroSet_UI.Controls.MetroSetTextBox MetTextBoxAmiPass;
         private MetroSet_UI.Controls.MetroSetLabel metroSetLabel20;
         private MetroSet_UI.Controls.MetroSetTextBox MetTextBoxAmiPort;
-        private MetroSet_UI.Controls.MetroSetLabel Met;
+        private MetroSet_UI.Controls.MetroSetLabel MetLblAmiUser;
         private MetroSet_UI.Controls.MetroSetTextBox MetTextBoxAmiUser;
         private MetroSet_UI.Controls.MetroSetLabel metroSetLabel18;
         private MetroSet_UI.Controls.MetroSetTextBox MetTextBoxAstIP;
@@ -506,7 +506,7 @@ namespace ELRENO {
         /// PersianDateTime.ToString. Until the first tick the box shows the "00:00:00" written in
         /// Load.
         /// </summary>
-        private void Timer1_Tick(object sender, EventArgs e) {
+        private void Clock_Tick(object sender, EventArgs e) {
             PersianDateTime persianDateTime = PersianDateTime.Now;
             String time = persianDateTime.ToString();
             MetTextBoxNow.Text = time;

@@ -84,7 +84,7 @@ namespace ELRENO.Tests
             Assert.Contains("callerid=200 ", originate);
             Assert.Equal("", Desk.Get(() => tray.Control<MetroSetTextBox>("textBoxDial").Text));
 
-            tray.Click("metroDefaultSetButton5");
+            tray.Click("BtnRedial");
             Assert.Equal("55509", Desk.Get(() => tray.Control<MetroSetTextBox>("textBoxDial").Text));
             tray.Click("BtnClear");
             Assert.Equal("", Desk.Get(() => tray.Control<MetroSetTextBox>("textBoxDial").Text));
