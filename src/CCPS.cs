@@ -99,7 +99,7 @@ namespace ELRENO
         private MetroSet_UI.Controls.MetroDefaultSetButton metroDefaultSetButton8;
         private ToolStripMenuItem speedDialPanelToolStripMenuItem;
         private MetroSet_UI.Controls.MetroSetButton MetSPD2;
-        private ToolStripMenuItem toolStripMenuItem1;
+        private ToolStripMenuItem phoneBookToolStripMenuItem;
         private ToolStripMenuItem phoneBookViewerToolStripMenuItem;
         #endregion
         #endregion
@@ -364,7 +364,7 @@ namespace ELRENO
                     Channel = Properties.Settings.Default.astPeerType + "/" + Properties.Settings.Default.astExten,
                     Exten = numberToCall,
                     Context = Properties.Settings.Default.astExtenContext,
-                    Priority = 1.ToString(),
+                    Priority = "1",
                     CallerId = Properties.Settings.Default.astExten,
                     Timeout = 120000,
                     Async = true
@@ -409,8 +409,8 @@ namespace ELRENO
 
         private void textBoxDial_KeyPress(object sender, KeyPressEventArgs e)
         {
-            // Character 13 is Enter. A blank or space-only number is not dialed.
-            if (e.KeyChar == (char)13)
+            // A blank or space-only number is not dialed.
+            if (e.KeyChar == (char)Keys.Enter)
             {
                 if (textBoxDial.Text.Trim() != "")
                 {
@@ -836,7 +836,7 @@ namespace ELRENO
             this.cDRReportingToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.speedDialPanelToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.serverLogToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.toolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
+            this.phoneBookToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.phoneBookViewerToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.MenuSettings = new System.Windows.Forms.ToolStripMenuItem();
             this.MenuReconnect = new System.Windows.Forms.ToolStripMenuItem();
@@ -910,7 +910,7 @@ namespace ELRENO
             this.cDRReportingToolStripMenuItem,
             this.speedDialPanelToolStripMenuItem,
             this.serverLogToolStripMenuItem,
-            this.toolStripMenuItem1,
+            this.phoneBookToolStripMenuItem,
             this.MenuSettings,
             this.MenuReconnect,
             this.MenuLicense,
@@ -957,13 +957,13 @@ namespace ELRENO
             this.serverLogToolStripMenuItem.Text = "Server Log";
             this.serverLogToolStripMenuItem.Click += new System.EventHandler(this.ServerLogToolStripMenuItem_Click);
             // 
-            // toolStripMenuItem1
+            // phoneBookToolStripMenuItem
             // 
-            this.toolStripMenuItem1.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.phoneBookToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.phoneBookViewerToolStripMenuItem});
-            this.toolStripMenuItem1.Name = "toolStripMenuItem1";
-            this.toolStripMenuItem1.Size = new System.Drawing.Size(161, 22);
-            this.toolStripMenuItem1.Text = "Phone Book";
+            this.phoneBookToolStripMenuItem.Name = "phoneBookToolStripMenuItem";
+            this.phoneBookToolStripMenuItem.Size = new System.Drawing.Size(161, 22);
+            this.phoneBookToolStripMenuItem.Text = "Phone Book";
             // 
             // phoneBookViewerToolStripMenuItem
             // 

@@ -16,8 +16,7 @@ namespace ELRENO
         private void MetBtnOK_Click(object sender, EventArgs e)
         {
             // Plain string equality, so case and spaces must match the stored password exactly.
-            string pss = Settings.Default.settingPass;
-            if (MetTextBoxPass.Text == pss)
+            if (MetTextBoxPass.Text == Settings.Default.settingPass)
             {
                 Hide();
                 FrmSettings f = new FrmSettings();
@@ -53,8 +52,7 @@ namespace ELRENO
         /// </summary>
         private void BtnOk_Click(object sender, EventArgs e)
         {
-            string pss = Settings.Default.settingPass;
-            if (MetTextBoxPass.Text == pss)
+            if (MetTextBoxPass.Text == Settings.Default.settingPass)
             {
                 // The form is hidden, not closed, while the settings dialog is shown modally.
                 Hide();

@@ -210,7 +210,7 @@ namespace ELRENO
             this.MbPr = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.reg = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.Lock = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.metroSetTabPage1 = new MetroSet_UI.Child.MetroSetTabPage();
+            this.TabCallerID = new MetroSet_UI.Child.MetroSetTabPage();
             this.metroSetButton1 = new MetroSet_UI.Controls.MetroSetButton();
             this.metroSetTabControl1.SuspendLayout();
             this.TabGeneral.SuspendLayout();
@@ -238,7 +238,7 @@ namespace ELRENO
             this.metroSetTabControl1.Controls.Add(this.TabCRM);
             this.metroSetTabControl1.Controls.Add(this.TabLicense);
             this.metroSetTabControl1.Controls.Add(this.TabDevice);
-            this.metroSetTabControl1.Controls.Add(this.metroSetTabPage1);
+            this.metroSetTabControl1.Controls.Add(this.TabCallerID);
             this.metroSetTabControl1.Cursor = System.Windows.Forms.Cursors.Default;
             this.metroSetTabControl1.ItemSize = new System.Drawing.Size(100, 38);
             this.metroSetTabControl1.Location = new System.Drawing.Point(12, 93);

@@ -316,8 +316,7 @@ namespace ELRENO
 
         private void MetComboType1_SelectedIndexChanged(object sender, EventArgs e)
         {
-            string combotext = MetComboType1.Text;
-            switch (combotext)
+            switch (MetComboType1.Text)
             {
                 case "SIP Channel":
                     MetTextBoxType1.Text = "SIP";
@@ -339,8 +338,7 @@ namespace ELRENO
 
         private void MetComboType2_SelectedIndexChanged(object sender, EventArgs e)
         {
-            string combotext = MetComboType2.Text;
-            switch (combotext)
+            switch (MetComboType2.Text)
             {
                 case "SIP Channel":
                     MetTextBoxType2.Text = "SIP";
@@ -362,8 +360,7 @@ namespace ELRENO
 
         private void MetComboType3_SelectedIndexChanged(object sender, EventArgs e)
         {
-            string combotext = MetComboType3.Text;
-            switch (combotext)
+            switch (MetComboType3.Text)
             {
                 case "SIP Channel":
                     MetTextBoxType3.Text = "SIP";
@@ -385,8 +382,7 @@ namespace ELRENO
 
         private void MetComboType4_SelectedIndexChanged(object sender, EventArgs e)
         {
-            string combotext = MetComboType4.Text;
-            switch (combotext)
+            switch (MetComboType4.Text)
             {
                 case "SIP Channel":
                     MetTextBoxType4.Text = "SIP";

@@ -708,21 +708,21 @@ namespace ELRENO
             this.Lock.Name = "Lock";
             this.Lock.ReadOnly = true;
             // 
-            // metroSetTabPage1
+            // TabCallerID
             // 
-            this.metroSetTabPage1.BaseColor = System.Drawing.Color.FromArgb(30, 30, 30);
-            this.metroSetTabPage1.ImageIndex = 0;
-            this.metroSetTabPage1.ImageKey = null;
-            this.metroSetTabPage1.Location = new System.Drawing.Point(4, 42);
-            this.metroSetTabPage1.Name = "metroSetTabPage1";
-            this.metroSetTabPage1.Size = new System.Drawing.Size(855, 591);
-            this.metroSetTabPage1.Style = MetroSet_UI.Design.Style.Dark;
-            this.metroSetTabPage1.StyleManager = this.StyleManager;
-            this.metroSetTabPage1.TabIndex = 6;
-            this.metroSetTabPage1.Text = "Caller ID";
-            this.metroSetTabPage1.ThemeAuthor = "Sam Sample";
-            this.metroSetTabPage1.ThemeName = "MetroDark";
-            this.metroSetTabPage1.ToolTipText = null;
+            this.TabCallerID.BaseColor = System.Drawing.Color.FromArgb(30, 30, 30);
+            this.TabCallerID.ImageIndex = 0;
+            this.TabCallerID.ImageKey = null;
+            this.TabCallerID.Location = new System.Drawing.Point(4, 42);
+            this.TabCallerID.Name = "TabCallerID";
+            this.TabCallerID.Size = new System.Drawing.Size(855, 591);
+            this.TabCallerID.Style = MetroSet_UI.Design.Style.Dark;
+            this.TabCallerID.StyleManager = this.StyleManager;
+            this.TabCallerID.TabIndex = 6;
+            this.TabCallerID.Text = "Caller ID";
+            this.TabCallerID.ThemeAuthor = "Sam Sample";
+            this.TabCallerID.ThemeName = "MetroDark";
+            this.TabCallerID.ToolTipText = null;
             // 
             // metroSetButton1
             // 

@@ -153,7 +153,7 @@ namespace ELRENO {
         private MetroSet_UI.Controls.MetroSetDivider metroSetDivider8;
         private MetroSet_UI.Controls.MetroSetLabel metroSetLabel47;
         private MetroSet_UI.StyleManager StyleManager;
-        private MetroSet_UI.Child.MetroSetTabPage metroSetTabPage1;
+        private MetroSet_UI.Child.MetroSetTabPage TabCallerID;
         private MetroSet_UI.Controls.MetroSetLabel metroSetLabel48;
         private MetroSet_UI.Controls.MetroSetSwitch MetSwStyle;
         private System.Windows.Forms.DataGridViewTextBoxColumn rowindex;
@@ -507,9 +507,7 @@ namespace ELRENO {
         /// Load.
         /// </summary>
         private void Clock_Tick(object sender, EventArgs e) {
-            PersianDateTime persianDateTime = PersianDateTime.Now;
-            String time = persianDateTime.ToString();
-            MetTextBoxNow.Text = time;
+            MetTextBoxNow.Text = PersianDateTime.Now.ToString();
         }
 
         private void BtnClear_Click(object sender, EventArgs e) {
