@@ -19,7 +19,6 @@ using PersianDate;
 using AsterNET.Manager;
 using AsterNET.Manager.Event;
 using AsterNET.Manager.Action;
-using System.Data.Common;
 
 namespace ELRENO
 {
