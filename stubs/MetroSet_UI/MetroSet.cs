@@ -318,7 +318,7 @@ namespace MetroSet_UI.Controls
         public Color CheckSignColor { get; set; }
         public Color DisabledBorderColor { get; set; }
 
-        public new Enums.CheckState CheckState
+        public Enums.CheckState CheckState
         {
             get { return Checked ? Enums.CheckState.Checked : Enums.CheckState.Unchecked; }
             set { Checked = value == Enums.CheckState.Checked; }
